@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class changeFaces: MonoBehaviour
 {
+    public Sprite normalFace, sadFace, surprisedFace, happyFace, loveFace, laughtingFace, embarassedFace, sleepingFace, angryFace, smilingFace;
+
     // Start is called before the first frame update
     void Start()
     {

@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class testSendMessage: MonoBehaviour
 {
+    int count = 0;
+
     // Start is called before the first frame update
     void Start()
     {
