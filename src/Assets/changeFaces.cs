@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class changeFaces: MonoBehaviour
+public class changeFaces: MonoBehaviour
 {
     public Sprite normalFace, sadFace, surprisedFace, happyFace, loveFace, laughtingFace, embarassedFace, sleepingFace, angryFace, smilingFace;
 

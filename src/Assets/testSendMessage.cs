@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class testSendMessage: MonoBehaviour
+public class testSendMessage: MonoBehaviour
 {
     int count = 0;
 
